@@ -314,8 +314,14 @@ namespace ClientServiceProxy
             var downloadComplete = new ManualResetEvent(false);
             filePath = DownloadFileType(fileType, filePath, downloadComplete, alwaysDownloadFile);
 
-            // Waits with no timeout: if the download fails, or returns an empty path because there
-            // was no new file, this may never return.
+            // An empty path means the service had no new file, so there is nothing to wait for.
+            if (String.IsNullOrEmpty(filePath))
+            {
+                return filePath;
+            }
+
+            // Waits with no timeout: if the download fails on the service side, this may never
+            // return.
             downloadComplete.WaitOne();
             return filePath;
         }

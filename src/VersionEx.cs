@@ -24,4 +24,20 @@ namespace ClientServiceProxy
         /// </summary>
         public string Component { get; set; }
     }
+
+    public class XecClientServiceIncompatibilityException : Exception
+    {
+        public XecClientServiceIncompatibilityException(string component, string componentVersion, bool clientServiceNeedsUpgrade, string message) : base(message)
+        {
+            Component = component;
+            ComponentVersion = componentVersion;
+            ClientServiceNeedsUpgrade = clientServiceNeedsUpgrade;
+        }
+
+        public string Component { get; set; }
+
+        public string ComponentVersion { get; set; }
+
+        public bool ClientServiceNeedsUpgrade { get; set; }
+    }
 }

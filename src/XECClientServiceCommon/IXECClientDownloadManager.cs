@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Threading.Tasks;
-using XECClientServiceShared;
  
 namespace ClientServiceProxy.XECClientServiceCommon
 {
@@ -36,7 +35,7 @@ namespace ClientServiceProxy.XECClientServiceCommon
         [OperationContract(Action="http://tempuri.org/IXECClientDownloadManager/DownloadsInProgress", ReplyAction="http://tempuri.org/IXECClientDownloadManager/DownloadsInProgressResponse")]
         [FaultContract(typeof(XecClientServiceIncompatibilityFault), Action="http://tempuri.org/IXECClientDownloadManager/DownloadsInProgressXecClientServiceIncompatibilityF" +
             "aultFault", Name="XecClientServiceIncompatibilityFault", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
-        [FaultContract(typeof(XECClientServiceShared.InternalSystemFault), Action="http://tempuri.org/IXECClientDownloadManager/DownloadsInProgressInternalSystemFau" +
+        [FaultContract(typeof(InternalSystemFault), Action="http://tempuri.org/IXECClientDownloadManager/DownloadsInProgressInternalSystemFau" +
             "ltFault", Name="InternalSystemFault", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
         string[] DownloadsInProgress();
         
@@ -47,7 +46,7 @@ namespace ClientServiceProxy.XECClientServiceCommon
             "se")]
         [FaultContract(typeof(XecClientServiceIncompatibilityFault), Action="http://tempuri.org/IXECClientDownloadManager/GetOriginalFilenameForFileTypeXecClient" +
             "ServiceIncompatibilityFaultFault", Name="XecClientServiceIncompatibilityFault", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
-        [FaultContract(typeof(XECClientServiceShared.InternalSystemFault), Action="http://tempuri.org/IXECClientDownloadManager/GetOriginalFilenameForFileTypeInte" +
+        [FaultContract(typeof(InternalSystemFault), Action="http://tempuri.org/IXECClientDownloadManager/GetOriginalFilenameForFileTypeInte" +
             "rnalSystemFaultFault", Name="InternalSystemFault", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
         string GetOriginalFilenameForFileType(string fileType);
         
@@ -56,4 +55,52 @@ namespace ClientServiceProxy.XECClientServiceCommon
         System.Threading.Tasks.Task<string> GetOriginalFilenameForFileTypeAsync(string fileType);
     }
 
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class XECClientDownloadManagerClient : ClientBase<IXECClientDownloadManager>, IXECClientDownloadManager
+    {
+        public XECClientDownloadManagerClient(System.ServiceModel.Channels.Binding binding, EndpointAddress remoteAddress) :
+                base(binding, remoteAddress) {
+        }
+
+        public String[] IsFileTypeDownloaded(String fileType) {
+            return base.Channel.IsFileTypeDownloaded(fileType);
+        }
+
+        public Task<String[]> IsFileTypeDownloadedAsync(String fileType) {
+            return base.Channel.IsFileTypeDownloadedAsync(fileType);
+        }
+
+        public Tuple<string, InitialDownloadAction> AddDownload(String fileType, String filePath, bool alwaysDownloadFile) {
+            return base.Channel.AddDownload(fileType, filePath, alwaysDownloadFile);
+        }
+
+        public Task<Tuple<string, InitialDownloadAction>> AddDownloadAsync(String fileType, String filePath, bool alwaysDownloadFile) {
+            return base.Channel.AddDownloadAsync(fileType, filePath, alwaysDownloadFile);
+        }
+
+        public bool StartDownload(String fileType, String filePath, bool isTemporary) {
+            return base.Channel.StartDownload(fileType, filePath, isTemporary);
+        }
+
+        public Task<bool> StartDownloadAsync(String fileType, String filePath, bool isTemporary) {
+            return base.Channel.StartDownloadAsync(fileType, filePath, isTemporary);
+        }
+
+        public string[] DownloadsInProgress() {
+            return base.Channel.DownloadsInProgress();
+        }
+
+        public Task<string[]> DownloadsInProgressAsync() {
+            return base.Channel.DownloadsInProgressAsync();
+        }
+
+        public string GetOriginalFilenameForFileType(string fileType) {
+            return base.Channel.GetOriginalFilenameForFileType(fileType);
+        }
+
+        public Task<string> GetOriginalFilenameForFileTypeAsync(string fileType) {
+            return base.Channel.GetOriginalFilenameForFileTypeAsync(fileType);
+        }
+    }
 }

@@ -629,4 +629,97 @@ namespace ClientServiceProxy.XECClientServiceCommon {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Violated = 3,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InternalSystemFault", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
+    public class InternalSystemFault {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Component { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="XecClientServiceIncompatibilityFault", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
+    public class XecClientServiceIncompatibilityFault {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Component { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ComponentVersion { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool ClientServiceNeedsUpgrade { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MissingSettingFault", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
+    public class MissingSettingFault {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SystemSettingWCF", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
+    public class SystemSettingWCF {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LicensePoolInfo", Namespace="http://schemas.datacontract.org/2004/07/XECClientServiceShared")]
+    public class LicensePoolInfo {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int PoolSize { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int AvailableTokens { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime NextExpiry { get; set; }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CheckXecServiceFull", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class CheckXecServiceFullRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string url;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string urlTcp;
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CheckXecServiceFullResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class CheckXecServiceFullResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public bool CheckXecServiceFullResult;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public bool isFull;
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseStatus", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class GetLicenseStatusRequest {
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLicenseStatusResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class GetLicenseStatusResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public LicenseStatus GetLicenseStatusResult;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public System.DateTime reconnectThreshold;
+    }
 }
