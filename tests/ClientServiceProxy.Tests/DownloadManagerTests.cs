@@ -69,7 +69,7 @@ namespace ClientServiceProxy.Tests
                 var extraTypes = (ICollection)typeof(DownloadManager).GetField("_additionalFileTypes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
 
                 var path = manager.StartDownload("typeC", Path.Combine(_standIn.DownloadFolder, "c.bin"));
-                Assert.Equal(1, extraTypes.Count);
+                Assert.Single(extraTypes);
 
                 WaitFor(() => extraTypes.Count == 0);
                 Assert.Equal(new[] { path }, reported);
