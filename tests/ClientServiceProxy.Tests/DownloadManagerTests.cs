@@ -77,7 +77,7 @@ namespace ClientServiceProxy.Tests
         }
 
         [Fact]
-        public void Rules_NoNewFileFeatureMissingAndLocalCopy()
+        public async Task Rules_NoNewFileFeatureMissingAndLocalCopy()
         {
             var served = _standIn.Serve("typeA", "a.bin");
             var target = Path.Combine(_standIn.DownloadFolder, "a.bin");
@@ -85,8 +85,8 @@ namespace ClientServiceProxy.Tests
             {
                 // With nothing to serve, Download returns the empty path instead of waiting.
                 var noFile = Task.Run(() => manager.Download("typeNone", target));
-                Assert.True(noFile.Wait(10000));
-                Assert.Equal(string.Empty, noFile.Result);
+                Assert.Same(noFile, await Task.WhenAny(noFile, Task.Delay(10000)));
+                Assert.Equal(string.Empty, await noFile);
 
                 File.WriteAllBytes(target, served);
                 var e = Assert.Throws<DownloadFailedException>(() => manager.StartDownload("typeA", target, true));
