@@ -44,12 +44,21 @@ namespace ClientServiceProxy
         {
             var xecClient = new XECClientServiceCommonClient(binding, new EndpointAddress(EndpointAddress));
 
-            var ceVersion = xecClient.GetClientServiceVersion();
-            // Example: a service reporting 7.2.9 against the 7.3.0 minimum is rejected before any
-            // real call is made.
-            if (!VersionChecks.IsVersionOk(ceVersion, XEC_CLIENT_SERVICE_VERSION))
+            try
             {
-                throw new ClientServiceVersionTooLowException($"Client service version is {ceVersion}. Lowest supported version is {XEC_CLIENT_SERVICE_VERSION}");
+                var ceVersion = xecClient.GetClientServiceVersion();
+                // Example: a service reporting 7.2.9 against the 7.3.0 minimum is rejected before any
+                // real call is made.
+                if (!VersionChecks.IsVersionOk(ceVersion, XEC_CLIENT_SERVICE_VERSION))
+                {
+                    throw new ClientServiceVersionTooLowException($"Client service version is {ceVersion}. Lowest supported version is {XEC_CLIENT_SERVICE_VERSION}");
+                }
+            }
+            catch
+            {
+                // A rejected or failed client is not handed out, so its channel is released here.
+                xecClient.Abort();
+                throw;
             }
 
             return xecClient;

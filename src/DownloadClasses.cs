@@ -71,17 +71,26 @@ namespace ClientServiceProxy
             // Start runs before the loop so types the service is already downloading are not
             // requested a second time.
             var downloadsInProgress = download.Start();
-            foreach (var fileType in fileTypes)
+            try
             {
-                if (!downloadsInProgress.Contains(fileType))
+                foreach (var fileType in fileTypes)
                 {
-                    // An empty return means the service had no newer file, so that type does not
-                    // keep the manager alive.
-                    if (!String.IsNullOrWhiteSpace(download.StartDownload(fileType, pathForDownloads, false)))
+                    if (!downloadsInProgress.Contains(fileType))
                     {
-                        newDownloadStarted = true;
+                        // An empty return means the service had no newer file, so that type does not
+                        // keep the manager alive.
+                        if (!String.IsNullOrWhiteSpace(download.StartDownload(fileType, pathForDownloads, false)))
+                        {
+                            newDownloadStarted = true;
+                        }
                     }
                 }
+            }
+            catch
+            {
+                // A failed download must not leave the manager polling.
+                download.Dispose();
+                throw;
             }
 
             // With nothing started and nothing running there is nothing to poll, so the caller
@@ -104,6 +113,7 @@ namespace ClientServiceProxy
         private readonly ISessionlessProxy<IXECClientDownloadManager> _proxyWrapper;
         private readonly SortedSet<string> _fileTypes;
         private Timer _timer;
+        private volatile bool _disposed;
 
         /// <summary>
         /// Throws FeatureNotSupported before any state is set when the connected system lacks
@@ -168,7 +178,10 @@ namespace ClientServiceProxy
             // Snapshot of both sets so that changes to _additionalFileTypes during the loop do not
             // break the enumeration.
             var fileTypes = new List<string>(_fileTypes);
-            fileTypes.AddRange(_additionalFileTypes.Keys);
+            lock (_additionalFileTypes)
+            {
+                fileTypes.AddRange(_additionalFileTypes.Keys);
+            }
 
             try
             {
@@ -188,11 +201,14 @@ namespace ClientServiceProxy
                             _proxyWrapper.CallFn(x => orgFilename = x.GetOriginalFilenameForFileType(fileType));
                             foreach (var filePath in filePaths)
                             {
-                                DownloadCompleted.Invoke(fileType, filePath, orgFilename);
+                                DownloadCompleted?.Invoke(fileType, filePath, orgFilename);
                             }
                         }
 
-                        RemoveCompletedAdditionalFileTypes(fileType, filePaths);
+                        lock (_additionalFileTypes)
+                        {
+                            RemoveCompletedAdditionalFileTypes(fileType, filePaths);
+                        }
                     }
                 }
             }
@@ -200,8 +216,11 @@ namespace ClientServiceProxy
             {
             }
 
-            // Restarting here keeps polling going after errors; Dispose stops it between ticks.
-            _timer.Start();
+            // Restarting here keeps polling going after errors, unless Dispose ran meanwhile.
+            if (!_disposed)
+            {
+                _timer.Start();
+            }
         }
 
         /// <summary>
@@ -226,16 +245,15 @@ namespace ClientServiceProxy
 
         private static XECClientDownloadManagerClient _checkAndGetCommonService(NetNamedPipeBinding binding)
         {
-            var xecClient = new XECClientDownloadManagerClient(binding, new EndpointAddress(EndpointAddress));
-
             // The version comes from the common service through a separate client, not from this
-            // download endpoint.
+            // download endpoint, so the download client is made only once the version passes.
             var ceVersion = CommonProxy.GetClientServiceVersion();
             if (!VersionChecks.IsVersionOk(ceVersion, XEC_CLIENT_SERVICE_VERSION))
             {
                 throw new ClientServiceVersionTooLowException($"Client service version is {ceVersion}. Lowest supported version is {XEC_CLIENT_SERVICE_VERSION}");
             }
 
+            var xecClient = new XECClientDownloadManagerClient(binding, new EndpointAddress(EndpointAddress));
             return xecClient;
         }
 
@@ -256,6 +274,7 @@ namespace ClientServiceProxy
 
         private void DisposeImpl()
         {
+            _disposed = true;
             _timer?.Stop();
         }
 
@@ -311,34 +330,25 @@ namespace ClientServiceProxy
             }
             // The event is set by a DownloadCompleted handler that matches the returned path, so
             // the call blocks until the polling loop reports that file.
-            var downloadComplete = new ManualResetEvent(false);
-            filePath = DownloadFileType(fileType, filePath, downloadComplete, alwaysDownloadFile);
-
-            // An empty path means the service had no new file, so there is nothing to wait for.
-            if (String.IsNullOrEmpty(filePath))
+            using (var downloadComplete = new ManualResetEvent(false))
             {
+                filePath = DownloadFileType(fileType, filePath, downloadComplete, alwaysDownloadFile);
+
+                // An empty path means the service had no new file, so there is nothing to wait for.
+                if (String.IsNullOrEmpty(filePath))
+                {
+                    return filePath;
+                }
+
+                // Waits with no timeout: if the download fails on the service side, this may never
+                // return.
+                downloadComplete.WaitOne();
                 return filePath;
             }
-
-            // Waits with no timeout: if the download fails on the service side, this may never
-            // return.
-            downloadComplete.WaitOne();
-            return filePath;
         }
 
         private string DownloadFileType(string fileType, string inFilePath, ManualResetEvent downloadComplete, bool alwaysDownloadFile)
         {
-            // Types outside the watched set are polled only when an explicit path is given; that
-            // path is tracked so the type can be dropped later.
-            if (!_fileTypes.Contains(fileType) && !String.IsNullOrWhiteSpace(inFilePath))
-            {
-                if (!_additionalFileTypes.ContainsKey(fileType))
-                {
-                    _additionalFileTypes.Add(fileType, new SortedSet<string>());
-                }
-                _additionalFileTypes[fileType].Add(inFilePath);
-            }
-
             Tuple<string, InitialDownloadAction> serverSetupFilePath = null;
             try
             {
@@ -366,17 +376,33 @@ namespace ClientServiceProxy
             {
                 return String.Empty;
             }
+            // Types outside the watched set are polled too; the path the service gave is tracked
+            // so the type can be dropped once that path is reported.
+            if (!_fileTypes.Contains(fileType))
+            {
+                lock (_additionalFileTypes)
+                {
+                    if (!_additionalFileTypes.ContainsKey(fileType))
+                    {
+                        _additionalFileTypes.Add(fileType, new SortedSet<string>());
+                    }
+                    _additionalFileTypes[fileType].Add(serverSetupFilePath.Item1);
+                }
+            }
             if (downloadComplete != null)
             {
-                // The handler is never removed, so each blocking Download adds one more subscriber
-                // for the life of the manager.
-                DownloadCompleted += (completedFileType, completedFilePath, orgFilename) =>
+                // The handler removes itself once its file is reported, so blocking downloads do
+                // not pile up subscribers.
+                DownloadCompleteDelegate handler = null;
+                handler = (completedFileType, completedFilePath, orgFilename) =>
                 {
                     if (completedFileType == fileType && completedFilePath == serverSetupFilePath.Item1)
                     {
+                        DownloadCompleted -= handler;
                         downloadComplete.Set();
                     }
                 };
+                DownloadCompleted += handler;
             }
             var res = false;
             // When the server picked its own path instead of the one requested, the file is

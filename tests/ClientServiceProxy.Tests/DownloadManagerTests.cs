@@ -59,9 +59,10 @@ namespace ClientServiceProxy.Tests
         }
 
         [Fact]
-        public void ExtraFileType_IsReportedThenDropped()
+        public async Task ExtraFileType_IsReportedThenDropped()
         {
             _standIn.Serve("typeC", "c.bin");
+            _standIn.Serve("typeD", "d.bin");
             using (var manager = Manager(true))
             {
                 var reported = new List<string>();
@@ -73,6 +74,13 @@ namespace ClientServiceProxy.Tests
 
                 WaitFor(() => extraTypes.Count == 0);
                 Assert.Equal(new[] { path }, reported);
+
+                // With the default path the service picks the path, and that one is polled for.
+                var defaultPath = Task.Run(() => manager.Download("typeD", null, false));
+                Assert.Same(defaultPath, await Task.WhenAny(defaultPath, Task.Delay(10000)));
+                Assert.True(File.Exists(await defaultPath));
+                File.Delete(await defaultPath);
+                WaitFor(() => extraTypes.Count == 0);
             }
         }
 
