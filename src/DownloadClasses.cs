@@ -139,7 +139,7 @@ namespace ClientServiceProxy
         /// config.
         /// </summary>
         public DownloadManager(SortedSet<string> fileTypes, bool autoStart = true) : this(new SessionlessProxy<XECClientDownloadManagerClient, IXECClientDownloadManager>
-        (useMaxReceivedMessageSize => _checkAndGetCommonService(useMaxReceivedMessageSize ? new BindingHelper(DefaultBindingName).MaxReceivedMessageSizeDefaultBinding : new BindingHelper(DefaultBindingName).DefaultBinding)),
+        (useMaxReceivedMessageSize => _checkAndGetDownloadService(useMaxReceivedMessageSize ? new BindingHelper(DefaultBindingName).MaxReceivedMessageSizeDefaultBinding : new BindingHelper(DefaultBindingName).DefaultBinding)),
             () => CommonProxy.IsXecFeatureSupported("filedownload"), fileTypes, autoStart)
         {
         }
@@ -243,7 +243,7 @@ namespace ClientServiceProxy
             }
         }
 
-        private static XECClientDownloadManagerClient _checkAndGetCommonService(NetNamedPipeBinding binding)
+        private static XECClientDownloadManagerClient _checkAndGetDownloadService(NetNamedPipeBinding binding)
         {
             // The version comes from the common service through a separate client, not from this
             // download endpoint, so the download client is made only once the version passes.
