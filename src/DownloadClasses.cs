@@ -146,11 +146,7 @@ namespace ClientServiceProxy
 
         public List<string> DownloadsInProgress()
         {
-            var fileTypes = new List<string>();
-            // The result goes through a captured local because the call is made inside the wrapper
-            // lambda.
-            _proxyWrapper.CallFn(x => fileTypes = x.DownloadsInProgress().ToList());
-            return fileTypes;
+            return _proxyWrapper.CallFn(x => x.DownloadsInProgress().ToList());
         }
 
         /// <summary>
@@ -187,18 +183,16 @@ namespace ClientServiceProxy
             {
                 foreach (var fileType in fileTypes)
                 {
-                    string[] filePaths = null;
-                    _proxyWrapper.CallFn(x => filePaths = x.IsFileTypeDownloaded(fileType));
+                    var filePaths = _proxyWrapper.CallFn(x => x.IsFileTypeDownloaded(fileType));
                     // With no subscribers, results are neither reported nor removed from the
                     // additional types.
                     if (DownloadCompleted != null)
                     {
                         if (filePaths.Length > 0)
                         {
-                            var orgFilename = string.Empty;
                             // The original filename is fetched only when something finished, and
                             // one value is passed for all paths of that type.
-                            _proxyWrapper.CallFn(x => orgFilename = x.GetOriginalFilenameForFileType(fileType));
+                            var orgFilename = _proxyWrapper.CallFn(x => x.GetOriginalFilenameForFileType(fileType));
                             foreach (var filePath in filePaths)
                             {
                                 DownloadCompleted?.Invoke(fileType, filePath, orgFilename);
@@ -253,8 +247,7 @@ namespace ClientServiceProxy
                 throw new ClientServiceVersionTooLowException($"Client service version is {ceVersion}. Lowest supported version is {XEC_CLIENT_SERVICE_VERSION}");
             }
 
-            var xecClient = new XECClientDownloadManagerClient(binding, new EndpointAddress(EndpointAddress));
-            return xecClient;
+            return new XECClientDownloadManagerClient(binding, new EndpointAddress(EndpointAddress));
         }
 
         /// <summary>
@@ -404,13 +397,13 @@ namespace ClientServiceProxy
                 };
                 DownloadCompleted += handler;
             }
-            var res = false;
+            bool res;
             // When the server picked its own path instead of the one requested, the file is
             // treated as temporary.
             var isTemporary = serverSetupFilePath.Item1 != inFilePath;
             try
             {
-                _proxyWrapper.Call(x => { res = x.StartDownload(fileType, serverSetupFilePath.Item1, isTemporary); });
+                res = _proxyWrapper.CallFn(x => x.StartDownload(fileType, serverSetupFilePath.Item1, isTemporary));
             }
             catch (Exception e)
             {
